@@ -4,6 +4,7 @@ using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Design;
 using Sybase.PowerBuilder.WPF;
 using Sybase.PowerBuilder.WPF.Controls;
+using styles;
 using System.Windows.Controls; using System.Windows; using System.Windows.Input; using System.Windows.Media; using System.Windows.Media.Imaging; using System.Windows.Data; using PBColors = Sybase.PowerBuilder.WPF.PBColors;
 
 [PBTarget(@"c:\temp\styles_and_skins\styles.pbtx", "c__styles")]

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.WPF;
 using Sybase.PowerBuilder.XPO;
+using PBApplication = Sybase.PowerBuilder.WPF.PBApplication;
 
 [PBGroup("styles", PBGroupType.Application, "", "c:\\temp\\styles_and_skins\\styles.pbl\\styles.pblx", null, "styles")]
 [PBFieldInfoCollection(new object[]

@@ -6,6 +6,7 @@ using Sybase.PowerBuilder.WPF;
 using Sybase.PowerBuilder.XPO;
 using System.Windows.Shapes;
 using System.Windows.Controls;
+using styles;
 
 [DebuggerDisplay("", Type="w_main"), PBGroup("w_main", PBGroupType.Window, "", "c:\\temp\\styles_and_skins\\styles.pbl\\styles.pblx", null, "styles")]
 public partial class c__w_main : PBWindow
@@ -98,7 +99,7 @@ public partial class c__w_main : PBWindow
 		[PBEvent("click")]
 		public virtual void click(object sender, RoutedEventArgs e)
 		{
-			// The trigger button opens w_template_triggers, whose class is not among these files.
+			// The trigger button opens w_template_triggers.
 			PBSystemFunctions.Open<c__w_template_triggers>(ref PBGlobalDefinitions_styles.GetInstance().w_template_triggers);
 		}
 
