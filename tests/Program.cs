@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Xunit;
 
 // The programs share the runtime's statics, standard input and output: their tests run one at a time.
@@ -8,18 +7,24 @@ using Xunit;
 
 static class Program
 {
-	// Runs the program's Main as it runs from the README: in its own folder, where its files are,
-	// with the input on standard input; returns the lines it printed.
+	// Runs the program's Main as it runs from the README, with the input on standard input; returns
+	// the lines it printed.
 	internal static string[] Run(Type programType, string input = "")
 	{
-		Assembly program = programType.Assembly;
-		Environment.CurrentDirectory = Path.GetDirectoryName(program.Location);
+		return Printed(programType, input, () => programType.Assembly.EntryPoint.Invoke(null, null));
+	}
+
+	// Runs the action in the program's folder, where its files are, with the input on standard
+	// input; returns the lines it printed.
+	internal static string[] Printed(Type programType, string input, Action action)
+	{
+		Environment.CurrentDirectory = Path.GetDirectoryName(programType.Assembly.Location);
 		TextReader stdin = Console.In;
 		TextWriter stdout = Console.Out;
 		StringWriter output = new StringWriter();
 		Console.SetIn(new StringReader(input));
 		Console.SetOut(output);
-		try { program.EntryPoint.Invoke(null, null); }
+		try { action(); }
 		finally
 		{
 			Console.SetIn(stdin);

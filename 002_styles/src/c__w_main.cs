@@ -134,8 +134,48 @@ public partial class c__w_main : PBWindow
 		}
 	}
 
+	[DebuggerDisplay("", Type="cb_templatecontent"), PBSuperClass("System.Windows.Controls.Button")]
+	public class c__cb_templatecontent : PBWPFControlBase
+	{
+		[PBEvent("click")]
+		public virtual void click(object sender, RoutedEventArgs e)
+		{
+			PBSystemFunctions.Open<c__w_template_content>(ref PBGlobalDefinitions_styles.GetInstance().w_template_content);
+		}
+
+		private void _init()
+		{
+			base.OnInitialUpdate();
+		}
+
+		public c__cb_templatecontent()
+		{
+			this._init();
+		}
+	}
+
+	[DebuggerDisplay("", Type="cb_templateproperties"), PBSuperClass("System.Windows.Controls.Button")]
+	public class c__cb_templateproperties : PBWPFControlBase
+	{
+		[PBEvent("click")]
+		public virtual void click(object sender, RoutedEventArgs e)
+		{
+			PBSystemFunctions.Open<c__w_template_properties>(ref PBGlobalDefinitions_styles.GetInstance().w_template_properties);
+		}
+
+		private void _init()
+		{
+			base.OnInitialUpdate();
+		}
+
+		public c__cb_templateproperties()
+		{
+			this._init();
+		}
+	}
+
 	/// <summary>
-	/// The six child controls are filled in create and freed in destroy.
+	/// The eight child controls are filled in create and freed in destroy.
 	/// </summary>
 	public c__w_main.c__outercircle outercircle = null;
 
@@ -149,6 +189,10 @@ public partial class c__w_main : PBWindow
 
 	public c__w_main.c__cb_sharedstyle cb_sharedstyle = null;
 
+	public c__w_main.c__cb_templatecontent cb_templatecontent = null;
+
+	public c__w_main.c__cb_templateproperties cb_templateproperties = null;
+
 	[PBEvent("create")]
 	public override void create()
 	{
@@ -160,12 +204,14 @@ public partial class c__w_main : PBWindow
 		this.cb_simpletemplate = (c__w_main.c__cb_simpletemplate)base.CreateInstance(this, "c__cb_simpletemplate");
 		this.cb_templatetrigger = (c__w_main.c__cb_templatetrigger)base.CreateInstance(this, "c__cb_templatetrigger");
 		this.cb_sharedstyle = (c__w_main.c__cb_sharedstyle)base.CreateInstance(this, "c__cb_sharedstyle");
-		// The bounds 1 to 6 must equal the number of controls listed. Adding or removing a control
+		this.cb_templatecontent = (c__w_main.c__cb_templatecontent)base.CreateInstance(this, "c__cb_templatecontent");
+		this.cb_templateproperties = (c__w_main.c__cb_templateproperties)base.CreateInstance(this, "c__cb_templateproperties");
+		// The bounds 1 to 8 must equal the number of controls listed. Adding or removing a control
 		// means changing the count, this list, and destroy together.
 		this.Control.AssignFrom(new PBBoundedArray(typeof(PBWPFControlBase), new PBArray.ArrayBounds(new int[]
 		{
 			1,
-			6
+			8
 		}, false), new PBWPFControlBase[]
 		{
 			this.outercircle,
@@ -173,20 +219,24 @@ public partial class c__w_main : PBWindow
 			this.cb_style,
 			this.cb_simpletemplate,
 			this.cb_templatetrigger,
-			this.cb_sharedstyle
+			this.cb_sharedstyle,
+			this.cb_templatecontent,
+			this.cb_templateproperties
 		}));
 	}
 
 	[PBEvent("destroy")]
 	public override void destroy()
 	{
-		// Frees the same six controls that create made, in the same order.
+		// Frees the same eight controls that create made, in the same order.
 		PBSession.CurrentSession.DestroyObject(this.outercircle);
 		PBSession.CurrentSession.DestroyObject(this.cb_nostyle);
 		PBSession.CurrentSession.DestroyObject(this.cb_style);
 		PBSession.CurrentSession.DestroyObject(this.cb_simpletemplate);
 		PBSession.CurrentSession.DestroyObject(this.cb_templatetrigger);
 		PBSession.CurrentSession.DestroyObject(this.cb_sharedstyle);
+		PBSession.CurrentSession.DestroyObject(this.cb_templatecontent);
+		PBSession.CurrentSession.DestroyObject(this.cb_templateproperties);
 	}
 
 	public c__w_main()
