@@ -1,6 +1,6 @@
 // Stand-in for the runtime's attributes and their enums. The runtime reads only the names that
-// it needs to find a window's layout, an event's method and a control's layout element; the other
-// arguments describe the source library and are taken and dropped.
+// it needs to find a window's layout and a control's layout element; the other arguments describe
+// the source library and are taken and dropped.
 using System;
 
 namespace Sybase.PowerBuilder
@@ -19,8 +19,7 @@ namespace Sybase.PowerBuilder
 
 	public class PBEventAttribute : Attribute
 	{
-		internal readonly string Name;
-		public PBEventAttribute(string name) { Name = name; }
+		public PBEventAttribute(string name) { }
 	}
 
 	public class PBCaseNameAttribute : Attribute
