@@ -90,11 +90,9 @@ namespace Sybase.PowerBuilder.WPF
 			while ((line = Console.ReadLine()) != null)
 				if (line.Trim() != "")
 					Click(line.Trim());
-			foreach (PBWindow window in Windows.ToArray())
-			{
+			foreach (PBWindow window in Windows)
 				DestroyObject(window);
-				Windows.Remove(window);
-			}
+			Windows.Clear();
 			DestroyObject(application);
 		}
 
@@ -149,15 +147,14 @@ namespace Sybase.PowerBuilder.WPF
 	{
 		// A window that is open already is only activated; else it is made, its controls' constructor
 		// events and its own open event fire, and it is stored in the slot and printed.
-		public static void Open<T>(ref T window) where T : PBWindow, new()
+		public static void Open<T>(ref T window) where T : PBWindow
 		{
 			if (window != null && PBSession.CurrentSession.Windows.Contains(window))
 			{
 				Console.WriteLine(window.WindowName + " activated");
 				return;
 			}
-			T opened = new T();
-			PBSession.Fire(opened, "create");
+			T opened = (T)PBSession.CurrentSession.CreateInstance(typeof(T));
 			foreach (PBDragObject control in opened.Controls())
 				PBSession.Fire(control, "constructor");
 			PBSession.Fire(opened, "open");
