@@ -8,7 +8,7 @@ namespace Sybase.PowerBuilder
     using Sybase.PowerBuilder.WPF.Controls;
 
     [DebuggerDisplay("", Type = "w_pb_skins")]
-    [PBGroup("w_pb_skins", (PBGroupType) 1, "", @"c:\temp\styles_and_skins\skins.pbl\skins.pblx", null, "skins")]
+    [PBGroup("w_pb_skins", PBGroupType.Window, "", @"c:\temp\styles_and_skins\skins.pbl\skins.pblx", null, "skins")]
     public partial class c__w_pb_skins : Sybase.PowerBuilder.WPF.PBWindow
     {
         public c__gb_skins gb_skins = null;

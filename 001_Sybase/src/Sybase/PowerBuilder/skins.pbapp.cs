@@ -43,7 +43,7 @@ public class PBApplicationEntryPoint
 }
 [Sybase.PowerBuilder.PBFieldInfoCollection(new object[]{ "AppName", "skins", typeof(PBString)})]
 [DebuggerDisplay("", Type = "skins")]
-[Sybase.PowerBuilder.PBGroup("skins", (PBGroupType)0, "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, "skins")]
+[Sybase.PowerBuilder.PBGroup("skins", PBGroupType.Application, "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, "skins")]
 public partial class c__skins : Sybase.PowerBuilder.WPF.PBApplication
 {
 	public static c__skins currApp = null;
@@ -134,22 +134,22 @@ public partial class c__skins : Sybase.PowerBuilder.WPF.PBApplication
 		Sybase.PowerBuilder.WPF.PBSystemFunctions.Open<c__w_pb_skins>(ref PBGlobalDefinitions_skins.GetInstance().w_pb_skins);
 	}
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(0), "sqlca", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlca")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.Instance, "sqlca", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlca")]
 	public PBTransaction sqlca = null;
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(0), "sqlda", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlda")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.Instance, "sqlda", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlda")]
 	public PBDynamicDescriptionArea sqlda = null;
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(0), "sqlsa", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlsa")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.Instance, "sqlsa", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "sqlsa")]
 	public PBDynamicStagingArea sqlsa = null;
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(0), "error", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "error")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.Instance, "error", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "error")]
 	public PBError error = null;
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(0), "message", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "message")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.Instance, "message", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "message")]
 	public PBMessage message = null;
 
-	[Sybase.PowerBuilder.PBVariable((VariableTypeKind)(4), "skins", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "skins")]
+	[Sybase.PowerBuilder.PBVariable(VariableTypeKind.GlobalVariable, "skins", null, "skins", "", "c:\\temp\\styles_and_skins\\skins.pbl\\skins.pblx", null, null, "skins")]
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public c__skins skins = null;
 }
