@@ -18,7 +18,7 @@ public class PBGlobalDefinitions_skins
 		// The first call creates the instance, and every later call returns that same object.
 		if (_instance == null)
 			_instance = new PBGlobalDefinitions_skins();
-		return (PBGlobalDefinitions_skins)_instance;
+		return _instance;
 	} 
 	public static void InitUninitVariables()
 	{

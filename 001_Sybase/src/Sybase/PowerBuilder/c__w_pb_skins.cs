@@ -94,7 +94,7 @@ namespace Sybase.PowerBuilder
                 // The parent is always this window, since create builds each control with this
                 // window as its owner; the cast relies on that.
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
-                ((PBGraphicObject) parent).Skin = new PBString("LightandFluffySkin.xaml");
+                parent.Skin = new PBString("LightandFluffySkin.xaml");
                 // Zero is returned from the clicked event in every case; the value held in val is
                 // not used.
                 return new PBLong(0);
@@ -125,7 +125,7 @@ namespace Sybase.PowerBuilder
             {
                 PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
-                ((PBGraphicObject) parent).Skin = new PBString("");
+                parent.Skin = new PBString("");
                 return new PBLong(0);
             }
 
@@ -154,7 +154,7 @@ namespace Sybase.PowerBuilder
             {
                 PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
-                ((PBGraphicObject) parent).Skin = new PBString("ModMetal.xaml");
+                parent.Skin = new PBString("ModMetal.xaml");
                 return new PBLong(0);
             }
 
@@ -183,7 +183,7 @@ namespace Sybase.PowerBuilder
             {
                 PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
-                ((PBGraphicObject) parent).Skin = new PBString("Metal");
+                parent.Skin = new PBString("Metal");
                 return new PBLong(0);
             }
 

@@ -77,7 +77,7 @@ public partial class c__skins : Sybase.PowerBuilder.WPF.PBApplication
 		{
 			// Used when no application object exists yet; it is made through the session so its
 			// create event runs as for a normal start.
-			currApp = (c__skins)Sybase.PowerBuilder.WPF.PBSession.CurrentSession.CreateInstance(typeof(c__skins), (byte)0);
+			currApp = (c__skins)Sybase.PowerBuilder.WPF.PBSession.CurrentSession.CreateInstance(typeof(c__skins), 0);
 			currApp.skins = currApp;
 		}
 	}
