@@ -29,7 +29,6 @@ public partial class c__w_control_template : PBWindow
 		[PBEvent("constructor"), PBEventToken(PBEventTokens.EVENT_CONSTRUCTOR)]
 		public override PBLong constructor()
 		{
-			PBLong result = PBLong.DefaultValue;
 			// Loads template.rtf into this control when it is constructed. The result of the
 			// insert is not checked, and the event returns 0 whether or not the load succeeds.
 			base.InsertDocument(new PBString("template.rtf"), new PBBoolean(true));

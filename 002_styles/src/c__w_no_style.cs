@@ -66,10 +66,9 @@ public partial class c__w_no_style : PBWindow
 	[PBEvent("open"), PBEventToken(PBEventTokens.EVENT_OPEN)]
 	public override PBLong open()
 	{
-		PBInt pBInt = PBInt.DefaultValue;
-		// The document is loaded into rte_1 here. The returned status is stored in pBInt but never
-		// checked, and the event returns 0 regardless.
-		pBInt = this.rte_1.InsertDocument(new PBString("nostyle.rtf"), new PBBoolean(true));
+		// The document is loaded into rte_1 here. The returned status is not checked, and the event
+		// returns 0 regardless.
+		this.rte_1.InsertDocument(new PBString("nostyle.rtf"), new PBBoolean(true));
 		return new PBLong(0);
 	}
 

@@ -31,7 +31,6 @@ public partial class c__w_share_style : PBWindow
 		[PBEvent("constructor"), PBEventToken(PBEventTokens.EVENT_CONSTRUCTOR)]
 		public override PBLong constructor()
 		{
-			PBLong result = PBLong.DefaultValue;
 			base.InsertDocument(new PBString("sharedstyle.rtf"), new PBBoolean(true));
 			return new PBLong(0);
 		}

@@ -30,7 +30,6 @@ public partial class c__w_style : PBWindow
 		[PBEvent("constructor"), PBEventToken(PBEventTokens.EVENT_CONSTRUCTOR)]
 		public override PBLong constructor()
 		{
-			PBLong result = PBLong.DefaultValue;
 			base.InsertDocument(new PBString("style.rtf"), new PBBoolean(true));
 			return new PBLong(0);
 		}

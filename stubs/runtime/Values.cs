@@ -9,14 +9,12 @@ namespace Sybase.PowerBuilder
 
 	public struct PBLong
 	{
-		public static readonly PBLong DefaultValue = new PBLong(0);
 		internal readonly int Value;
 		public PBLong(int value) { Value = value; }
 	}
 
 	public struct PBInt
 	{
-		public static readonly PBInt DefaultValue = new PBInt(0);
 		internal readonly int Value;
 		public PBInt(int value) { Value = value; }
 	}

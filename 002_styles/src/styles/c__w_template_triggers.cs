@@ -67,10 +67,9 @@ public override  void destroy()
 [PBEvent("constructor")]
 public override PBLong constructor()
 	{
-		PBLong RETURN = PBLong.DefaultValue;
 // The file name is relative, so the document is looked up from the working directory at run time.
 this.InsertDocument(new PBString("triggers.rtf"), new PBBoolean(true));
-		// The constructor always returns 0; RETURN is never used.
+		// The constructor always returns 0.
 		return new PBLong(0);
 	}
 public c__rte_1()

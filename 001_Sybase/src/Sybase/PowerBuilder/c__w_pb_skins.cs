@@ -90,13 +90,11 @@ namespace Sybase.PowerBuilder
             [PBEventToken((PBEventTokens) 8)]
             public override PBLong clicked()
             {
-                PBLong val = PBLong.DefaultValue;
                 // The parent is always this window, since create builds each control with this
                 // window as its owner; the cast relies on that.
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
                 parent.Skin = new PBString("LightandFluffySkin.xaml");
-                // Zero is returned from the clicked event in every case; the value held in val is
-                // not used.
+                // Zero is returned from the clicked event in every case.
                 return new PBLong(0);
             }
 
@@ -123,7 +121,6 @@ namespace Sybase.PowerBuilder
             [PBEventToken((PBEventTokens) 8)]
             public override PBLong clicked()
             {
-                PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
                 parent.Skin = new PBString("");
                 return new PBLong(0);
@@ -152,7 +149,6 @@ namespace Sybase.PowerBuilder
             [PBEventToken((PBEventTokens) 8)]
             public override PBLong clicked()
             {
-                PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
                 parent.Skin = new PBString("ModMetal.xaml");
                 return new PBLong(0);
@@ -181,7 +177,6 @@ namespace Sybase.PowerBuilder
             [PBEventToken((PBEventTokens) 8)]
             public override PBLong clicked()
             {
-                PBLong val = PBLong.DefaultValue;
                 c__w_pb_skins parent = (c__w_pb_skins) this.Parent;
                 parent.Skin = new PBString("Metal");
                 return new PBLong(0);
