@@ -23,7 +23,7 @@ public class PBApplicationEntryPoint
 		PBSession.AssemblyList = "styles.resource.dll";
 		// The session is created from the application type and the styles.pblx target. This
 		// happens before any call to GetCurrentApplication.
-		PBSession pBSession = PBSession.CreateSession(typeof(c__styles), "styles.pblx");
+		PBSession session = PBSession.CreateSession(typeof(c__styles), "styles.pblx");
 		// The global "styles" variable is pointed at the single application instance so that it
 		// refers to itself.
 		c__styles.GetCurrentApplication().styles = c__styles.GetCurrentApplication();
@@ -32,7 +32,7 @@ public class PBApplicationEntryPoint
 		PBGlobalDefinitions_styles.InitUninitVariables();
 		// Blocks running the WPF application until it exits, so any setup has to come before this
 		// call.
-		pBSession.RunWPFApp();
+		session.RunWPFApp();
 	}
 
 	/// <summary>
